@@ -13,7 +13,7 @@ public class Ads1 : MonoBehaviour
  
     void Start () 
     {
-        
+        StartCoroutine(ShowAdsCOR());
     }
   
     //сопрограмма(паралельно main() третей новой программой)
