@@ -43,9 +43,9 @@ public class Ads1 : MonoBehaviour
  
     void Update () 
     {
-        // Runs every frame, so the button tracks default-placement readiness and appears or hides
+        // Runs every frame, so the button tracks rewarded-placement readiness and appears or hides
         // as ads load.
-        if (Advertisement.IsReady())      
+        if (Advertisement.IsReady("rewardedVideo"))      
             {
                 ads_button.SetActive (true);
             }
